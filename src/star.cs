@@ -25,7 +25,7 @@ namespace draw_vector_format
             TypeConverter svg_converter;
             svg_converter = TypeDescriptor.GetConverter(typeof(SvgPathSegmentList));
             svgPath.PathData = (SvgPathSegmentList)svg_converter.ConvertFrom(sData);
-            ISvgRenderer renderer = null;
+            ISvgRenderer renderer = SvgRenderer.FromNull();
             GraphicsPath path = new GraphicsPath();
             path = svgPath.Path(renderer);
             Matrix matrix = new Matrix();
