@@ -26,15 +26,18 @@ namespace draw_vector_format
             svg_converter = TypeDescriptor.GetConverter(typeof(SvgPathSegmentList));
             svgPath.PathData = (SvgPathSegmentList)svg_converter.ConvertFrom(sData);
             ISvgRenderer renderer = SvgRenderer.FromNull();
-            GraphicsPath path = new GraphicsPath();
+            GraphicsPath path;
             path = svgPath.Path(renderer);
             Matrix matrix = new Matrix();
             // A new matrix starts as identity, so this is a pure shift; an offset of (10,20) moves
             // the first point to (11.212486,67.649818).
             matrix.Translate(translateX, translateY, MatrixOrder.Append); //applies the translation
             path.Transform(matrix);
+            matrix.Dispose();
+            svgPath.PathData.First.End += new SizeF(translateX, translateY); //moves the data too, so a written or rebuilt path stays moved
             // Stores the covered area in the field for later use; each call replaces the previous
             // region.
+            region?.Dispose();
             region = new Region(svgPath.Path(renderer));
             return svgPath;
         }

@@ -31,10 +31,13 @@ namespace draw_vector_format
         public void star_outline_is_moved_by_its_offset()
         {
             shapes moved = new star { translateX = 10, translateY = 20 };
-            PointF[] points = moved.draw_svg().Path(null).PathPoints;
+            Svg.SvgPath outline = moved.draw_svg();
+            PointF[] points = outline.Path(null).PathPoints;
             PointF[] unmoved = new star().draw_svg().Path(null).PathPoints;
             Assert.Equal(11.212486, points[0].X, 4);
             Assert.Equal(67.649818, points[0].Y, 4);
+            Assert.Equal(11.212486, outline.PathData.First.End.X, 4);
+            Assert.Equal(67.649818, outline.PathData.First.End.Y, 4);
             Assert.Equal(unmoved.Length, points.Length);
             for (int i = 0; i < points.Length; i++)
             {
