@@ -21,7 +21,6 @@ namespace draw_vector_format
         public override SvgPath draw_svg() //method of star class
         {
             SvgPath svgPath = new SvgPath();
-            SvgPathSegmentList svgData = new SvgPathSegmentList();
             TypeConverter svg_converter;
             svg_converter = TypeDescriptor.GetConverter(typeof(SvgPathSegmentList));
             svgPath.PathData = (SvgPathSegmentList)svg_converter.ConvertFrom(sData);
