@@ -21,12 +21,10 @@ namespace draw_vector_format
         public override SvgPath draw_svg() //method of star class
         {
             SvgPath svgPath = new SvgPath();
-            TypeConverter svg_converter;
-            svg_converter = TypeDescriptor.GetConverter(typeof(SvgPathSegmentList));
+            TypeConverter svg_converter = TypeDescriptor.GetConverter(typeof(SvgPathSegmentList));
             svgPath.PathData = (SvgPathSegmentList)svg_converter.ConvertFrom(sData);
             ISvgRenderer renderer = SvgRenderer.FromNull();
-            GraphicsPath path;
-            path = svgPath.Path(renderer);
+            GraphicsPath path = svgPath.Path(renderer);
             Matrix matrix = new Matrix();
             // A new matrix starts as identity, so this is a pure shift; an offset of (10,20) moves
             // the first point to (11.212486,67.649818).
